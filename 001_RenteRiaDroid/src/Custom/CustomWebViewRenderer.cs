@@ -7,6 +7,7 @@ using RenteRia.Pdf;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 [assembly: ExportRenderer(typeof(CustomWebView), typeof(CustomWebViewRenderer))]
+[assembly: Dependency(typeof(SystemHelper))]
 namespace RenteRia.Droid.Custom
 {
     public class SystemHelper : ISystemHelper

@@ -3,6 +3,8 @@ using System.Linq;
 using RenteRia.ColorHandling;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
+[assembly: ResolutionGroupName("RenteRia")]
+[assembly: ExportEffect(typeof(RenteRia.Droid.Custom.TintImageEffect), "TintImageEffect")]
 
 namespace RenteRia.Droid.Custom {
 

@@ -1,3 +1,4 @@
+using System;
 using Xamarin.Forms;
 
 namespace RenteRia.Views
@@ -12,6 +13,24 @@ namespace RenteRia.Views
         /// Fired by ContentTemplate whenever the tab or containing page is appearing
         /// </summary>
         public abstract void TabAppearing();
+
+        /// <summary>
+        /// Each tap builds a new page, so it shows the values and units as they are now.
+        /// </summary>
+        protected void SetupButtonForwardTapped(Layout<View> button, Func<Page> createPage)
+        {
+            var tapGestureRecognizer = new TapGestureRecognizer();
+            tapGestureRecognizer.Tapped += (s, e) =>
+            {
+                Navigation.PushAsync(createPage());
+            };
+            button.GestureRecognizers.Add(tapGestureRecognizer);
+        }
+
+        protected void OnPdfExportClicked(object sender, EventArgs e)
+        {
+            Navigation.PushAsync(new PdfExportPage());
+        }
         #endregion
     }
 }

@@ -3,7 +3,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Forms.PlatformConfiguration;
-using Xamarin.Forms.PlatformConfiguration.AndroidSpecific;
 
 using RenteRia.Models;
 using RenteRia.Localization;
@@ -140,6 +139,8 @@ namespace RenteRia.Views
             {
                 return;
             }
+            // The text is in the shown unit; the limits and ValueStringForMetricUnit are metric.
+            val = WJValue.MetricValueForShownValue(valueForEditing.unit, val);
             if (val < valueForEditing.minimum)
             {
                 val = valueForEditing.minimum;

@@ -111,11 +111,11 @@ namespace RenteRia.Views
         void CreatePDF()
         {
             // Fonts must exist before DrawPageTemplate, because DrawDate draws with fontText.
-            fontHeadline = new XFont(fontName, 16, XFontStyle.Bold);
-            fontSubheadline = new XFont(fontName, 13, XFontStyle.Bold);
+            fontHeadline = new XFont(fontName, 16, XFontStyleEx.Bold);
+            fontSubheadline = new XFont(fontName, 13, XFontStyleEx.Bold);
             fontText = new XFont(fontName, 13);
             fontTextBig = new XFont(fontName, 15);
-            fontTextBigBold = new XFont(fontName, 15, XFontStyle.Bold);
+            fontTextBigBold = new XFont(fontName, 15, XFontStyleEx.Bold);
 
             PdfDocument document = new PdfDocument();
 

@@ -71,13 +71,13 @@ namespace RenteRia.Views
             }
         }
         /// <summary>
-        /// Clears the calculations and then the materials. The labels are not refreshed here, so
-        /// the settings shown stay as they are.
+        /// Clears the calculations and then the materials, and shows the restored settings.
         /// </summary>
         void ClearAllData()
         {
             WJCalcModel.Instance.DeleteAllData();
             WJMaterialManager.Instance.DeleteAllData();
+            UpdateValueLabels();
         }
 
         void SetupButtonForwardTapped(Layout<View> button, Page page)
