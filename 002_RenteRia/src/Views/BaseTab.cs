@@ -15,6 +15,16 @@ namespace RenteRia.Views
         public abstract void TabAppearing();
 
         /// <summary>
+        /// Runs again when an edit or selection page is popped, so the new values and their
+        /// results show.
+        /// </summary>
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            TabAppearing();
+        }
+
+        /// <summary>
         /// Each tap builds a new page, so it shows the values and units as they are now.
         /// </summary>
         protected void SetupButtonForwardTapped(Layout<View> button, Func<Page> createPage)

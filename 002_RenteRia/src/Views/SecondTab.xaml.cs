@@ -13,8 +13,7 @@ namespace RenteRia.Views
             InitializeComponent();
             UpdateColors();
             UpdateTitleLabels();
-            WJCalcModel.Instance.UpdateAllCalculations();
-            UpdateValueLabels();
+            TabAppearing();
             SetupButtons();
         }
 
@@ -25,16 +24,6 @@ namespace RenteRia.Views
         {
             WJCalcModel.Instance.UpdateAllCalculations();
             UpdateValueLabels();
-        }
-
-        /// <summary>
-        /// Runs again when an edit or selection page is popped, so the new value and its results
-        /// show.
-        /// </summary>
-        protected override void OnAppearing()
-        {
-            base.OnAppearing();
-            TabAppearing();
         }
 
         private void UpdateTitleLabels()
