@@ -90,7 +90,7 @@ namespace RenteRia.Models
             int decimals;
             var shownValue = ShownValue(unit, metricValue, precision, out decimals);
 
-            return shownValue.ToString("F" + decimals, CultureInfo.InvariantCulture);
+            return shownValue.ToString("F" + decimals, CultureInfo.CurrentCulture);
         }
 
         /// <summary>
@@ -132,14 +132,15 @@ namespace RenteRia.Models
         }
 
         /// <summary>
-        /// Takes a number in the shown unit, with "." or "," as decimal separator. The number is
-        /// rounded to the shown decimals and compared with the limits as they are shown, so a
-        /// limit that was itself shown rounded (e.g. 600 MPa as 87023 psi) can be typed back.
+        /// Takes a number in the shown unit and format (the phone's culture, as the entry field
+        /// reads it). The number is rounded to the shown decimals and compared with the limits as
+        /// they are shown, so a limit that was itself shown rounded (e.g. 600 MPa as 87023 psi)
+        /// can be typed back.
         /// </summary>
         public bool SetValueWithString(string valueString)
         {
             double shownValue;
-            if (valueString == null || !double.TryParse(valueString.Trim().Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out shownValue))
+            if (valueString == null || !double.TryParse(valueString.Trim(), NumberStyles.Float, CultureInfo.CurrentCulture, out shownValue))
             {
                 return false;
             }
