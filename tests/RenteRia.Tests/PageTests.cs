@@ -55,6 +55,14 @@ namespace RenteRia.Tests
         }
 
         [Fact]
+        public void EditValue_WheelKeepsTheDecimals()
+        {
+            // 0.05..1.0 mm: position 3500 is 0.05 + 10^(log10(1.95) / 2) - 1.
+            var tab = Screen(Run("tap Orifice diameter", "scroll 3500", "back"));
+            Assert.Equal(F(0.05 + System.Math.Sqrt(1.95) - 1, 2) + " mm", Row(tab, "Orifice diameter"));
+        }
+
+        [Fact]
         public void EditValue_TakesPsiInImperial()
         {
             var text = Run("tap #1", "tap Settings", "tap Unit system", "tap Imperial", "back", "back", "back",

@@ -69,7 +69,7 @@ namespace RenteRia.Views
         {
             // The scroll range 0 to 7000 maps onto the value range on a log scale, so the low end
             // gets more travel. With minimum 0 and maximum 999, logOfMax is 3, and position 3500
-            // gives 10^1.5 - 1 ≈ 30.6, rounded to 31.
+            // gives 10^1.5 - 1 ≈ 30.6, rounded to the value's precision: 31 at precision 0.
             var positionPer = position / 7000;
 
             // The +1 keeps the log argument at least 1, so the minimum maps to position 0 and the
@@ -77,7 +77,7 @@ namespace RenteRia.Views
             var logOfMax = (Single)Math.Log10(valueForEditing.maximum - valueForEditing.minimum + 1);
 
             var val = valueForEditing.minimum + Math.Pow(10, logOfMax * positionPer) - 1;
-            return (float)(Math.Round(val));
+            return (float)(Math.Round(val, valueForEditing.precision));
         }
         private float scrollPositionForValue(float value)
         {
