@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using RenteRia.Models;
+using Xamarin.Forms;
 using Xunit;
 
 namespace RenteRia.Tests
@@ -60,6 +61,15 @@ namespace RenteRia.Tests
             // 0.05..1.0 mm: position 3500 is 0.05 + 10^(log10(1.95) / 2) - 1.
             var tab = Screen(Run("tap Orifice diameter", "scroll 3500", "back"));
             Assert.Equal(F(0.05 + System.Math.Sqrt(1.95) - 1, 2) + " mm", Row(tab, "Orifice diameter"));
+        }
+
+        [Fact]
+        public void EditValue_WheelFollowsTheTypedValue()
+        {
+            Run("tap Operating pressure", "type 2 300");
+            var page = ((NavigationPage)((TabbedPage)Application.Current.MainPage).CurrentPage).CurrentPage;
+            // 50..600 MPa on the wheel's log scale: 300 MPa stands at 7000 · log10(251) / log10(551).
+            Assert.Equal(7000 * System.Math.Log10(251) / System.Math.Log10(551), page.FindByName<ScrollView>("ScrollSelection").ScrollY, 1);
         }
 
         [Fact]

@@ -52,7 +52,7 @@ namespace RenteRia.Views
             ImageBackground.Source = ImageSource.FromFile("WJ_Contact_BG.png");
         }
 
-        protected override void OnAppearing()
+        protected override async void OnAppearing()
         {
             base.OnAppearing();
 
@@ -60,7 +60,7 @@ namespace RenteRia.Views
             // a rounded value back into the text field.
             ScrollSelection.Scrolled -= ScrollSelection_Scrolled;
 
-            ScrollSelection.ScrollToAsync(0, scrollPositionForValue(valueForEditing.valueMetric), false);
+            await ScrollSelection.ScrollToAsync(0, scrollPositionForValue(valueForEditing.valueMetric), false);
 
             ScrollSelection.Scrolled += ScrollSelection_Scrolled;
         }
@@ -125,11 +125,11 @@ namespace RenteRia.Views
             ImageWheel.Rotation = (float)rotation;
         }
 
-        void ValueTextField_TextChanged(object sender, TextChangedEventArgs e)
+        async void ValueTextField_TextChanged(object sender, TextChangedEventArgs e)
         {
             if (String.IsNullOrWhiteSpace(e.NewTextValue))
             {
-                e = new TextChangedEventArgs(e.OldTextValue, String.Format("{0}", valueForEditing.minimum));
+                ValueTextField.Text = WJValue.ValueStringForMetricUnit(valueForEditing.unit, valueForEditing.minimum, valueForEditing.precision);
                 return;
             }
 
@@ -152,11 +152,11 @@ namespace RenteRia.Views
 
             var valueString = WJValue.ValueStringForMetricUnit(valueForEditing.unit, val, valueForEditing.precision);
 
+            valueForEditing.SetValueWithString(valueString);
             // Scroll events are suppressed here so the typed text is not overwritten.
             ScrollSelection.Scrolled -= ScrollSelection_Scrolled;
-            ScrollSelection.ScrollToAsync(0, scrollPositionForValue(valueForEditing.valueMetric), false);
+            await ScrollSelection.ScrollToAsync(0, scrollPositionForValue(valueForEditing.valueMetric), false);
             ScrollSelection.Scrolled += ScrollSelection_Scrolled;
-            valueForEditing.SetValueWithString(valueString);
 
             var rotation = (float)(ScrollSelection.ScrollY / 7000.0 * Math.PI * 500);
             ImageWheel.Rotation = (float)rotation;

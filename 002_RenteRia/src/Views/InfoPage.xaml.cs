@@ -49,8 +49,11 @@ namespace RenteRia.Views
             button.Clicked += (sender, e) =>
             {
                 // PushAsync needs a NavigationPage around this page. The returned task is not
-                // awaited.
-                Navigation.PushAsync(page);
+                // awaited, so a second quick click must not push the same page again.
+                if (page.Parent == null)
+                {
+                    Navigation.PushAsync(page);
+                }
             };
         }
     }

@@ -151,7 +151,7 @@ namespace RenteRia.Views
             string tempDxFDir = systemHelper.GetTemporaryDirectory();
             // The name carries a timestamp down to the second, so successive exports get separate
             // files.
-            string filename = "PdfExport_" + DateTime.Now.ToString("dd-MM-yyyy-hh-mm-ss") + ".pdf";
+            string filename = "PdfExport_" + DateTime.Now.ToString("dd-MM-yyyy-HH-mm-ss") + ".pdf";
             string path = Path.Combine(tempDxFDir, filename);
 
             // The file must exist before Path is assigned, because assigning Path makes
@@ -300,29 +300,30 @@ namespace RenteRia.Views
                 stream.Close();
 
                 SkiaSharp.Extended.Svg.SKSvg svg = new SkiaSharp.Extended.Svg.SKSvg(new SKSize(chartWidth * 2, chartHeight * 2));
-                svg.Load(Path.Combine(systemHelper.GetTemporaryDirectory(), "oxyplot.svg"));
+                using SKPicture chartPicture = svg.Load(Path.Combine(systemHelper.GetTemporaryDirectory(), "oxyplot.svg"));
 
                 // The bitmap takes its pixel size from the SVG canvas, which is the doubled export
                 // size. isOpaque is false, so areas the chart leaves empty stay transparent.
-                SKBitmap bitmapToDraw = new SKBitmap(
+                using SKBitmap bitmapToDraw = new SKBitmap(
                 (int)svg.CanvasSize.Width, (int)svg.CanvasSize.Height, false);
 
-                SKCanvas canvas = new SKCanvas(bitmapToDraw);
-                canvas.DrawPicture(svg.Picture);
+                using SKCanvas canvas = new SKCanvas(bitmapToDraw);
+                canvas.DrawPicture(chartPicture);
                 canvas.Flush();
                 canvas.Save();
 
                 // Encode Image data and Encode image to File  
                 using (SKImage image = SKImage.FromBitmap(bitmapToDraw))
                 using (var data = image.Encode(SKEncodedImageFormat.Png, 80))
-                using (var fs = File.OpenWrite(Path.Combine(systemHelper.GetTemporaryDirectory(), "oxyplot.png")))
+                using (var fs = File.Create(Path.Combine(systemHelper.GetTemporaryDirectory(), "oxyplot.png")))
                 {
                     data.SaveTo(fs);
                 }
 
                 // Diagramm einfügen
+                using XImage chartImage = XImage.FromFile(Path.Combine(systemHelper.GetTemporaryDirectory(), "oxyplot.png"));
                 gfx.DrawImage(
-                    XImage.FromFile(Path.Combine(systemHelper.GetTemporaryDirectory(), "oxyplot.png")),
+                    chartImage,
                     new XRect(PADDING + 300, y - 15, chartWidth, chartHeight));
             }
 
@@ -675,7 +676,7 @@ namespace RenteRia.Views
 
         void DrawHeader(PdfPage page, XGraphics gfx)
         {
-            XImage image = GetImageByName("PDF_print_Kopfleiste.png");
+            using XImage image = GetImageByName("PDF_print_Kopfleiste.png");
 
             // The image is scaled to the full page width while keeping its aspect ratio. For
             // example, 1190 px wide on a 595-point page gives a factor of 0.5, so 300 px high
@@ -689,7 +690,7 @@ namespace RenteRia.Views
 
         void DrawFooter(PdfPage page, XGraphics gfx)
         {
-            XImage image = GetImageByName("PDF_print_Fussleiste_TELVIDEX.png");
+            using XImage image = GetImageByName("PDF_print_Fussleiste_TELVIDEX.png");
 
             double factor = page.Width / image.PixelWidth;
             double height = image.PixelHeight * factor;

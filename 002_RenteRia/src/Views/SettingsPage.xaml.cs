@@ -85,9 +85,12 @@ namespace RenteRia.Views
             var tapGestureRecognizer = new TapGestureRecognizer();
             tapGestureRecognizer.Tapped += (s, e) =>
             {
-                // PushAsync is not awaited, so two quick taps can push the same page instance
-                // twice.
-                Navigation.PushAsync(page);
+                // The same page instance is reused, so a second quick tap must not push it again
+                // while it is still on the stack.
+                if (page.Parent == null)
+                {
+                    Navigation.PushAsync(page);
+                }
             };
             button.GestureRecognizers.Add(tapGestureRecognizer);
         }
