@@ -129,8 +129,8 @@ namespace RenteRia.Views
         {
             if (String.IsNullOrWhiteSpace(e.NewTextValue))
             {
-                ValueTextField.Text = WJValue.ValueStringForMetricUnit(valueForEditing.unit, valueForEditing.minimum, valueForEditing.precision);
-                return;
+                // The field stays empty for typing; the value and the wheel go to the minimum.
+                e = new TextChangedEventArgs(e.OldTextValue, WJValue.ValueStringForMetricUnit(valueForEditing.unit, valueForEditing.minimum, valueForEditing.precision));
             }
 
             float val;
