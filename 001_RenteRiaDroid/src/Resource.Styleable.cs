@@ -1,5 +1,5 @@
-// The Resource.Styleable arrays that Resource.3.Designer.cs assigns, declared (generated from the
-// names assigned there; the values stay in that file).
+// The Resource.Styleable arrays that Resource.StyleableAndXml.Designer.cs assigns, declared
+// (generated from the names assigned there; the values stay in that file).
 namespace RenteRia.Droid
 {
     public partial class Resource
