@@ -48,7 +48,7 @@ namespace RenteRia.Views
         private void SetupUI()
         {
             SetupTextboxName();
-            SetupTexboxMachBearb();
+            SetupTextboxMachBearb();
             SetupExamples();
         }
 
@@ -58,7 +58,7 @@ namespace RenteRia.Views
             TextboxName.Text = material.GetLocalizedMaterialName();
         }
 
-        private void SetupTexboxMachBearb()
+        private void SetupTextboxMachBearb()
         {
             // The range shown here must match the bounds checked in Save.
             TextboxMachBearb.Placeholder = "(50 - 50000)";

@@ -15,7 +15,7 @@ namespace RenteRia.Views
         public EditValuePage()
         {
             InitializeComponent();
-            UpdateVersion();
+            UpdateColors();
 
             ScrollSelection.VerticalScrollBarVisibility = ScrollBarVisibility.Always;
 
@@ -41,7 +41,7 @@ namespace RenteRia.Views
             ScrollSelection.Scrolled += ScrollSelection_Scrolled;
         }
 
-        private void UpdateVersion()
+        private void UpdateColors()
         {
             DescriptionLabel.TextColor = (Color)Application.Current.Resources["ColorPrimary"];
             UnitLabel.TextColor = (Color)Application.Current.Resources["ColorPrimary"];
@@ -122,7 +122,7 @@ namespace RenteRia.Views
             // Rotation is in degrees. A full 7000 scroll turns the wheel 500π ≈ 1571°, about 4.4
             // turns.
             var rotation = (float)(e.ScrollY / 7000.0 * Math.PI * 500);
-            ImageWheel.Rotation = (float)rotation;
+            ImageWheel.Rotation = rotation;
         }
 
         async void ValueTextField_TextChanged(object sender, TextChangedEventArgs e)
@@ -159,7 +159,7 @@ namespace RenteRia.Views
             ScrollSelection.Scrolled += ScrollSelection_Scrolled;
 
             var rotation = (float)(ScrollSelection.ScrollY / 7000.0 * Math.PI * 500);
-            ImageWheel.Rotation = (float)rotation;
+            ImageWheel.Rotation = rotation;
         }
     }
 }
