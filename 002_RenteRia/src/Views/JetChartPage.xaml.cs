@@ -18,8 +18,7 @@ namespace RenteRia.Views
         {
             InitializeComponent();
 
-            var model = CreateAreaChart();
-            chart.Model = model;
+            chart.Model = CreateAreaChart();
         }
 
         /// <summary>
@@ -30,8 +29,7 @@ namespace RenteRia.Views
         {
             base.OnAppearing();
 
-            var model = CreateAreaChart();
-            chart.Model = model;
+            chart.Model = CreateAreaChart();
         }
 
         public PlotModel CreateAreaChart()

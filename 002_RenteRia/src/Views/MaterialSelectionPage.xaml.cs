@@ -38,16 +38,14 @@ namespace RenteRia.Views
         {
             materialManager = WJMaterialManager.Instance;
 
-            MaterialGroupItem defaultMat;
-            defaultMat = new MaterialGroupItem(LocalizationManager.Instance.GetString("Vordefinierte Materialien"));
+            MaterialGroupItem defaultMat = new MaterialGroupItem(LocalizationManager.Instance.GetString("Vordefinierte Materialien"));
             foreach (WJMaterial material in materialManager.defaultMaterials)
             {
                 // The current material is marked by reference comparison with the manager's
                 // selected material.
                 defaultMat.Add(new MaterialItem(material, material == materialManager.selectedMaterial));
             }
-            MaterialGroupItem userMat;
-            userMat = new MaterialGroupItem(LocalizationManager.Instance.GetString("Eigene Materialien"));
+            MaterialGroupItem userMat = new MaterialGroupItem(LocalizationManager.Instance.GetString("Eigene Materialien"));
             // A null user list still leaves an empty "own materials" group, which keeps the header
             // row that the index mapping counts.
             if (materialManager.userMaterials != null)

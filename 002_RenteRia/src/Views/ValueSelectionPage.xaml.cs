@@ -29,8 +29,7 @@ namespace RenteRia.Views {
         /// The ref only passes the reference in; the selection is stored through this field, so
         /// callers see it on the same group object.
         /// </summary>
-        public ValueSelectionPage(ref WJValueGroup valueGroup) : 
-                this() {
+        public ValueSelectionPage(ref WJValueGroup valueGroup) : this() {
             this.valueGroup = valueGroup;
             Setup();
         }
@@ -44,8 +43,8 @@ namespace RenteRia.Views {
         
         private void Setup() {
             items = new ObservableCollection<ListItem>();
-            for (int i = 0; (i < valueGroup.valueArray.Count); i++) {
-                if ((valueGroup.selectedIndex == i)) {
+            for (int i = 0; i < valueGroup.valueArray.Count; i++) {
+                if (valueGroup.selectedIndex == i) {
                     items.Add(new ListItem(valueGroup.DisplayedValueStringAtIndex(i) ?? "", true));
                 }
                 else {
@@ -56,9 +55,9 @@ namespace RenteRia.Views {
         }
         
         private void OnItemSelected(object sender, SelectedItemChangedEventArgs e) {
-            var item = ((ListItem)(e.SelectedItem));
+            var item = (ListItem)e.SelectedItem;
             foreach (ListItem i in items) {
-                if ((i == item)) {
+                if (i == item) {
                     i.Selected = true;
                 }
                 else {
