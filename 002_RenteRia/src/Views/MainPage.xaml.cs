@@ -45,7 +45,7 @@ namespace RenteRia.Views
 
         void OnInfoButtonClicked(object sender, EventArgs e)
         {
-            // Pushes onto the selected tab's own navigation stack, so the about page opens inside
+            // Pushes onto the selected tab's own navigation stack, so the info page opens inside
             // that tab.
             CurrentPage.Navigation.PushAsync(new InfoPage());
         }

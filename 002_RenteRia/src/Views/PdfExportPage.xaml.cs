@@ -148,11 +148,11 @@ namespace RenteRia.Views
             BuildPage4(gfx4);
 
             // PDF Dokument speichern
-            string tempDxFDir = systemHelper.GetTemporaryDirectory();
+            string tempDir = systemHelper.GetTemporaryDirectory();
             // The name carries a timestamp down to the second, so successive exports get separate
             // files.
             string filename = "PdfExport_" + DateTime.Now.ToString("dd-MM-yyyy-HH-mm-ss") + ".pdf";
-            string path = Path.Combine(tempDxFDir, filename);
+            string path = Path.Combine(tempDir, filename);
 
             // The file must exist before Path is assigned, because assigning Path makes
             // CustomWebView load it.
@@ -279,14 +279,14 @@ namespace RenteRia.Views
             // name.
             y += 40;
 
-            float chartWidth = 210.00002f;
+            float chartWidth = 210;
             float chartHeight = 180;
 
             // PDF Export funktioniert nicht korrekt mit OxyPlots Pdf-Exporter.
             // Verwende deshalb SVG.
             using (Stream stream = File.Create(Path.Combine(systemHelper.GetTemporaryDirectory(), "oxyplot.svg")))
             {   
-                // The chart is exported at twice its drawn size (420 x 180 * 2 = 360) and later
+                // The chart is exported at twice its drawn size (420 x 360) and later
                 // squeezed into a 210 x 180 rect, so the PDF image has double resolution.
                 var exporter = new SvgExporter
                 {
